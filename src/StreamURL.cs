@@ -4,7 +4,7 @@ namespace lsplayer
     /// Nothing is checked here, so name and url may be null or any text; the empty constructor
     /// leaves both null.
     /// </summary>
-    class StreamURL
+    public class StreamURL
     {
         private string name;
         private string url ;
